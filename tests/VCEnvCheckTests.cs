@@ -11,6 +11,7 @@ public class VCEnvCheckTests
 
     [Theory]
     [InlineData("VirtualCenter", "5.0", 2)]
+    [InlineData("VirtualCenter", "6.7.3", 2)]
     [InlineData("VirtualCenter", "4.1", 0)]
     [InlineData("HostAgent", "6.0", 0)]
     public void ExitCodeTellsVCenter5OrNewer(string apiType, string apiVersion, int expected)

@@ -21,9 +21,9 @@ namespace VCEnvCheck
             try
             {
                 cb.connect();
-                float version = float.Parse(cb.getConnection()._sic.about.apiVersion, CultureInfo.InvariantCulture);
+                Version version = Version.Parse(cb.getConnection()._sic.about.apiVersion);
                 String production = cb.getConnection()._sic.about.apiType;
-                if (production.Equals("VirtualCenter") && 5.0 <= version)
+                if (production.Equals("VirtualCenter") && new Version(5, 0) <= version)
                 {
                     ReturnCode = 2; //VC 5.0 or higher
                 }
