@@ -21,8 +21,8 @@ namespace VCEnvCheck
             {
                 cb.connect();
                 Version version = Version.Parse(cb.getConnection()._sic.about.apiVersion);
-                String production = cb.getConnection()._sic.about.apiType;
-                if (production.Equals("VirtualCenter") && new Version(5, 0) <= version)
+                String apiType = cb.getConnection()._sic.about.apiType;
+                if (apiType.Equals("VirtualCenter") && new Version(5, 0) <= version)
                 {
                     ReturnCode = 2; //VC 5.0 or higher
                 }
